@@ -59,14 +59,14 @@ public class Operation
     public static int RightSecond(int x, int y)
         {
         int z;
-        int xb = Square(x);  // временная переменная как x^2 (second)
-        int yb = Square(y);
-        // переменная zb отвечает за полный внутренний скобочный остаток выражения
-        int zb = Sum(xb, yb);
-        // b отвечает за следующий кусок "x*y"
-        int b = Mul(x, y);
+        int xSquare = Square(x);  // временная переменная как x^2 (second)
+        int ySquare = Square(y);
+        // переменная squareSum отвечает за полный внутренний скобочный остаток выражения
+        int squareSum = Sum(xSquare, ySquare);
+        // xMulY отвечает за следующий кусок "x*y"
+        int xMulY = Mul(x, y);
         // конец второй части выражений
-        z = Sum(zb, b);
+        z = Sum(squareSum, xMulY);
         // возвращаемый результат
         return z;
         }
